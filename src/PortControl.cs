@@ -17,8 +17,6 @@ namespace BradeVel.Drivers.TOS_LSIO
         {
             InitializeComponent();
 
-            ComboBox cb = (ComboBox)ControlGet("cbSpeed");
-
             // 안쓰는 컨트롤을 숨깁니다.
             ControlShow("lbStation", false);
             ControlShow("udStation", false);
@@ -26,7 +24,7 @@ namespace BradeVel.Drivers.TOS_LSIO
             Button bnDefault = (Button)ControlGet("bnDefault");
             // Moves the default button to the bottom-right corner. A 400x300 control with a 75x23
             // button puts it at (325, 277).
-            bnDefault.Location = new System.Drawing.Point(base.Size.Width - bnDefault.Size.Width, base.Size.Height - bnDefault.Size.Height);
+            bnDefault.Location = new System.Drawing.Point(Size.Width - bnDefault.Size.Width, Size.Height - bnDefault.Size.Height);
         }
 
         protected override void Dispose(bool disposing)
