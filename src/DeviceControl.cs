@@ -135,7 +135,7 @@ namespace BradeVel.Drivers.TOS_LSIO
                 m_Tbl[(ushort)TOS_LSIO_DEVICE_TYPE.TOS_LSIO_DEVICE_F] = "F";
                 break;
 
-                case TOS_LSIO_PLC_SERIES_TYPE.TOS_LSIO_EX_SEIRES:
+                case TOS_LSIO_PLC_SERIES_TYPE.TOS_LSIO_EX_SERIES:
                 cb.Items.AddRange(new object[] { "X", "Y", "R", "Z", "T.", "C.", "D" });
                 m_Tbl[(ushort)TOS_LSIO_DEVICE_TYPE.TOS_LSIO_DEVICE_X] = "X";
                 m_Tbl[(ushort)TOS_LSIO_DEVICE_TYPE.TOS_LSIO_DEVICE_Y] = "Y";
@@ -181,7 +181,7 @@ namespace BradeVel.Drivers.TOS_LSIO
                 m_Tbl[(ushort)TOS_LSIO_DEVICE_TYPE.TOS_LSIO_DEVICE_F] = "F";
                 break;
 
-                case TOS_LSIO_PLC_SERIES_TYPE.TOS_LSIO_EX_SEIRES:
+                case TOS_LSIO_PLC_SERIES_TYPE.TOS_LSIO_EX_SERIES:
                 cb.Items.AddRange(new object[] { "XW", "YW", "RW", "ZW", "T", "C", "D" });
                 m_Tbl[(ushort)TOS_LSIO_DEVICE_TYPE.TOS_LSIO_DEVICE_X] = "XW";
                 m_Tbl[(ushort)TOS_LSIO_DEVICE_TYPE.TOS_LSIO_DEVICE_Y] = "YW";
@@ -202,7 +202,7 @@ namespace BradeVel.Drivers.TOS_LSIO
         {
             TOS_LSIO_T_SERIES = 0,
             TOS_LSIO_V_SERIES = 1,
-            TOS_LSIO_EX_SEIRES = 2,
+            TOS_LSIO_EX_SERIES = 2,
         };
     }
 }
